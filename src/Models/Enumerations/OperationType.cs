@@ -1,0 +1,8 @@
+namespace DalvaNo.Thumbnailer.Client.Models.Enumerations
+{
+    public enum OperationType
+    {
+        None,
+        GenerateThumbnail
+    }
+}
