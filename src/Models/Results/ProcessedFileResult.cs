@@ -1,3 +1,5 @@
+using DalvaNo.Thumbnailer.Client.Models.Enumerations;
+
 namespace DalvaNo.Thumbnailer.Client.Models.Results
 {
     public sealed class ProcessedFileResult
@@ -6,7 +8,7 @@ namespace DalvaNo.Thumbnailer.Client.Models.Results
         /// No initializer, so a new instance carries the enum's zero value until OperationType is
         /// assigned.
         /// </summary>
-        public DalvaNo.Thumbnailer.Client.Models.Enumerations.OperationType OperationType { get; set; }
+        public OperationType OperationType { get; set; }
         public bool Successful { get; set; }
     }
 }
